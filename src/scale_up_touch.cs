@@ -32,7 +32,7 @@ public class scale_up_touch : MonoBehaviour
             this.transform.localScale = new Vector3(this.transform.localScale.x * factor, this.transform.localScale.y * factor, this.transform.localScale.z * factor);
         }
         // This check can undershoot the same way: 24.1 * 0.98 gives about 23.6.
-        if (!(this.transform.localScale.x <= (float)minScale) && this.shrink)
+        if (!(this.transform.localScale.x <= minScale) && this.shrink)
         {
             factor = 0.98f;
             this.transform.localScale = new Vector3(this.transform.localScale.x * factor, this.transform.localScale.y * factor, this.transform.localScale.z * factor);
