@@ -6,10 +6,6 @@ using UnityEngine;
 [System.Serializable]
 public class NewBehaviourScript : MonoBehaviour
 {
-    public NewBehaviourScript()
-    {
-    }
-
     public virtual void Start()
     {
     }

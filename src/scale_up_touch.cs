@@ -7,10 +7,6 @@ public class scale_up_touch : MonoBehaviour
 
     public bool shrink;
 
-    public scale_up_touch()
-    {
-    }
-
     public virtual void Start()
     {
     }
